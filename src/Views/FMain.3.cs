@@ -1,22 +1,14 @@
 using DataTransfer.Constants;
 using DataTransfer.DTO;
-using DataTransfer.Enums;
-using DataTransfer.Extensions;
 using Facilities.classes;
-using Facilities.Forms.Utils.classes;
-using Facilities.Forms.Utils.Dialogs;
 using GR.Presentation.Infra.Context;
 using GRAdministracao.Views;
-using GRBase.Funcoes;
 using GRBase.selecao.Views;
 using GRCompras.Scheduled;
 using GRContabilidadeGerencial;
 using GRContabilidadeGerencial.Views;
 using GRFinanceiro.Views;
-using GRIRPF.Views;
 using GRPrincipal.Notificacoes;
-using GRPrincipal.Services;
-using Infra;
 using Infra.TypeExtension;
 using Newtonsoft.Json;
 using System;
@@ -379,7 +371,7 @@ namespace GRPrincipal.Views
             }
             else
             {
-                Form formAAbrir = MdiChildren.FirstOrDefault(f => f is AdiantamentosDeClienteView);
+                Form formAAbrir = MdiChildren.FirstOrDefault(f => f is AdiantamentosDeClientesView);
                 if (formAAbrir != null) formAAbrir.Close();
 
                 int prazoLimite = ParametroDeSistemaCache.ValorDeParametroAsInt("PRAZO_NOTIFICACAO_ADIANTAMENTOS_DE_CLIENTES");
@@ -692,6 +684,16 @@ namespace GRPrincipal.Views
         private void miOrcadoRealizado_Click(object sender, EventArgs e)
         {
             createAndShowFormChild(typeof(OrcadoRealizadoView));
+        }
+
+        private void tsNotificacoes_Click(object sender, EventArgs e)
+        {
+            exibePainelDeNotificacoes();
+        }
+
+        private void lbFecharNotificacoes_Click(object sender, EventArgs e)
+        {
+            escondePainelDeNotificacoes();
         }
 
         #endregion Eventos

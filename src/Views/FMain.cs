@@ -1,11 +1,5 @@
-using DataTransfer;
-using DataTransfer.DB;
 using DataTransfer.DTO;
-using DataTransfer.Utils;
-using Domain;
 using GRAdministracao;
-using GRBase;
-using GRBase.Models;
 using GRCompras;
 using GRControleAgricola;
 using GREstoques;

@@ -1,0 +1,7 @@
+namespace DataTransfer.DTO
+{
+    public class PermissaoDTO
+    {
+        public int IdElementoDeInterface { get; set; }
+    }
+}

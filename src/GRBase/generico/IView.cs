@@ -1,0 +1,7 @@
+namespace GRBase.generico
+{
+    public interface IView
+    {
+        void showMessage(string mensagem);
+    }
+}

@@ -1,0 +1,6 @@
+namespace GRBase.viewModel
+{
+    public class VmBase
+    {
+    }
+}
