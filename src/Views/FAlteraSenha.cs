@@ -38,7 +38,7 @@ namespace GRPrincipal.Views
             if (String.IsNullOrWhiteSpace(this.tbNovaSenha.Text))
                 st.AppendLine("É necessário informar a nova senha!");
 
-            if (this.tbConfirmacao.Text.Trim() != this.tbNovaSenha.Text.Trim())
+            if (this.tbConfirmacao.Text.Trim().ToLower() != this.tbNovaSenha.Text.Trim().ToLower())
                 st.AppendLine("A confirmação não confere com a nova senha!");
 
             if (st.Length > 0)

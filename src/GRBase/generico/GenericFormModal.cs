@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Facilities.classes;
 using Presentation.Infra.Context;
@@ -43,6 +45,16 @@ namespace GRBase.generico
         public void NotifyPropertyChanged(string propriedade)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
+
+            // O Mono não ouve o PropertyChanged nos bindings simples: os que mostram a propriedade
+            // releem o valor.
+            foreach (var binding in bindings(this).Where(b => b.DataSource == this && b.BindingMemberInfo.BindingField == propriedade))
+                binding.ReadValue();
+        }
+
+        private static IEnumerable<Binding> bindings(Control controle)
+        {
+            return controle.DataBindings.Cast<Binding>().Concat(controle.Controls.Cast<Control>().SelectMany(bindings));
         }
     }
 }
