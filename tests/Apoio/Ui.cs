@@ -44,15 +44,19 @@ namespace GRPrincipal.Tests.Apoio
         /// <summary> Roda na thread de interface; um diálogo sem resposta é fechado e o teste falha. </summary>
         public static T Executa<T>(Func<T> funcao)
         {
+            if (!ancora.InvokeRequired)
+                return funcao();
+
             var resultado = ancora.BeginInvoke(funcao);
             if (!resultado.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
             {
-                ancora.BeginInvoke(new Action(() =>
+                var abertos = (string)ancora.Invoke(new Func<string>(() =>
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        f.DialogResult = DialogResult.Abort;
+                    var modais = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                    modais.ForEach(f => f.DialogResult = DialogResult.Abort);
+                    return string.Join(", ", modais.Select(f => f.GetType().Name == "MessageBoxForm" ? Campo(f, "msgbox_text") : f.Text));
                 }));
-                throw new TimeoutException("Diálogo sem resposta.");
+                throw new TimeoutException("Diálogo sem resposta: " + abertos);
             }
             return (T)ancora.EndInvoke(resultado);
         }
