@@ -180,6 +180,12 @@ namespace GRPrincipal.Tests
                 // O painel desce para trás da barra de status ao fechar e sobe de volta ao abrir.
                 var topo = Ui.Campo<int>(main, "panelNotificacoesTop");
                 Ui.Aguarda(() => painel.Top == topo);
+                Ui.Executa(() =>
+                {
+                    Assert.All(Ui.Campo<FlowLayoutPanel>(main, "layoutNotificacoes").Controls.OfType<LinkLabel>(),
+                               l => Assert.True(painel.ClientRectangle.Contains(painel.RectangleToClient(l.RectangleToScreen(l.ClientRectangle)))));
+                    Assert.True(painel.Bottom <= Ui.Campo<StatusStrip>(main, "statusStrip").Top);
+                });
                 Ui.Executa(() => Ui.Chama(main, "lbFecharNotificacoes_Click", null, EventArgs.Empty));
                 Ui.Aguarda(() => painel.Top == topo + painel.Height + 2);
                 Ui.Executa(() => item<ToolStripStatusLabel>(main, "tsNotificacoes").PerformClick());

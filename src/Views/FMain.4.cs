@@ -1443,6 +1443,7 @@ namespace GRPrincipal.Views
             if (!notificacoesDoSistema.Any())
                 return;
 
+            var panelNotificacoesBottom = panelNotificacoes.Bottom;
             foreach (NotificacaoDoSistemaDTO notificacao in notificacoesDoSistema)
             {
                 var linkNotificacao = new LinkLabel()
@@ -1458,6 +1459,8 @@ namespace GRPrincipal.Views
 
             }
 
+            panelNotificacoes.Height = panelNotificacoes.PreferredSize.Height;
+            panelNotificacoes.Top = panelNotificacoesBottom - panelNotificacoes.Height;
             apresentaNotificacoes();
         }
         #endregion
