@@ -290,6 +290,23 @@ namespace GRPrincipal.Tests
                 Assert.Contains("MOVIMENTACAO_FINANCEIRA_DATA_INICIAL: " + data(-15), Ui.Executa(() => conteudo(filho<MovimentacoesFinanceirasView>(main))));
                 Assert.Contains("AGRUPAR_POR_CONCILIACAO: True", Ui.Executa(() => conteudo(filho<MovimentacoesFinanceirasView>(main))));
 
+                // Ok sem conta escolhida avisa e deixa o diálogo aberto; a tela aberta fica como está.
+                var aberta = filho<MovimentacoesFinanceirasView>(main);
+                var mensagens = new List<string>();
+                var continuaAberto = false;
+                Ui.RespondeMensagem(mensagens);
+                Ui.Responde<SelecaoDeContaCorrenteView>(f =>
+                {
+                    Ui.Campo<ListView>(f, "lvContas").SelectedItems.Clear();
+                    Ui.Campo<Button>(f, "btOk").PerformClick();
+                    continuaAberto = f.DialogResult == DialogResult.None;
+                    Ui.Campo<Button>(f, "btCancelar").PerformClick();
+                });
+                clicaNotificacao(main, "Contas correntes sem conciliação");
+                Assert.Equal(new[] { "É necessário selecionar a conta corrente!" }, mensagens);
+                Assert.True(continuaAberto);
+                Assert.Same(aberta, filho<MovimentacoesFinanceirasView>(main));
+
                 Assert.Equal(new[] { new[] { "Banco B - conta pagamentos" }, new[] { "Banco B - conta pagamentos" }, new[] { "Caixa da fazenda", "Cooperativa" } }, listadas);
                 Ui.Executa(() => main.Close());
             }

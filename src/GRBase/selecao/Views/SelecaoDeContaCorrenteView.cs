@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DataTransfer.DTO;
+using Presentation.Infra.Context;
 
 namespace GRBase.selecao.Views
 {
@@ -28,6 +30,14 @@ namespace GRBase.selecao.Views
 
             if (lvContas.Items.Count > 0)
                 lvContas.Items[0].Selected = true;
+        }
+
+        private void btOk_Click(object sender, EventArgs e)
+        {
+            if (ContaSelecionada != null)
+                this.DialogResult = DialogResult.OK;
+            else
+                MessageBox.Show("É necessário selecionar a conta corrente!", Context.NomeDoAplicativo, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void InitializeComponent()
@@ -63,13 +73,13 @@ namespace GRBase.selecao.Views
             // 
             // btOk
             // 
-            this.btOk.DialogResult = DialogResult.OK;
             this.btOk.Location = new Point(254, 218);
             this.btOk.Name = "btOk";
             this.btOk.Size = new Size(75, 23);
             this.btOk.TabIndex = 1;
             this.btOk.Text = "Ok";
             this.btOk.UseVisualStyleBackColor = true;
+            this.btOk.Click += new EventHandler(this.btOk_Click);
             // 
             // btCancelar
             // 
