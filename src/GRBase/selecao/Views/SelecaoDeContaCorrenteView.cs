@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DataTransfer.DTO;
-using Presentation.Infra.Context;
+using GRBase.generico;
 
 namespace GRBase.selecao.Views
 {
     /// <summary> Escolha de uma das contas correntes dadas. </summary>
-    public class SelecaoDeContaCorrenteView : Form
+    public class SelecaoDeContaCorrenteView : GenericFormModal
     {
         private ListView lvContas;
         private ColumnHeader chConta;
@@ -37,7 +37,7 @@ namespace GRBase.selecao.Views
             if (ContaSelecionada != null)
                 this.DialogResult = DialogResult.OK;
             else
-                MessageBox.Show("É necessário selecionar a conta corrente!", Context.NomeDoAplicativo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                showMessage("É necessário selecionar a conta corrente!");
         }
 
         private void InitializeComponent()
