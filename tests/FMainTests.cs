@@ -162,7 +162,8 @@ namespace GRPrincipal.Tests
             var deHoje = Path.Combine(pasta, "GerenteRural" + DateTime.Today.ToString("yyyyMMdd") + "093000.pdf");
             var ordem = Path.Combine(pasta, "OrdemDeCompra99.pdf");
             var outro = Path.Combine(pasta, "Relatorio20200101120000.pdf");
-            foreach (var arquivo in new[] { antigo, deHoje, ordem, outro })
+            var foraDoPadrao = Path.Combine(pasta, "GerenteRural.pdf"); // não impede as notificações
+            foreach (var arquivo in new[] { antigo, deHoje, ordem, outro, foraDoPadrao })
                 File.WriteAllText(arquivo, "pdf");
 
             using (new ServidorDeTeste())
@@ -198,6 +199,7 @@ namespace GRPrincipal.Tests
             }
             File.Delete(deHoje);
             File.Delete(outro);
+            File.Delete(foraDoPadrao);
         }
 
         [Fact]

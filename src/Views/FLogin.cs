@@ -94,7 +94,7 @@ namespace GRPrincipal.Views
         {
             var ip_addresses = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
             var ip = ip_addresses.FirstOrDefault(i => i.AddressFamily.ToString() == "InterNetwork");
-            return ip.ToString();
+            return ip?.ToString() ?? string.Empty;
         }
 
         private string obtemNomeDoComputador()

@@ -1421,7 +1421,9 @@ namespace GRPrincipal.Views
 
                     var fileInfo = new FileInfo(path);
 
-                    if (isGerenteRuralFile(fileInfo)) File.Delete(path);
+                    // A PDF still open in a viewer, or named off the pattern, is skipped.
+                    try { if (isGerenteRuralFile(fileInfo)) File.Delete(path); }
+                    catch { }
                 }
 
                 notificacoesDoSistema = RestClient.Get<List<NotificacaoDoSistemaDTO>>("AdministracaoAPI/NotificacoesDoSistema");
