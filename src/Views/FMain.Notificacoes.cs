@@ -32,7 +32,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaPrevisoesDeContasAPagarVencidas()
         {
-            if (Login.PodeAcessar(40) == false)
+            if (Login.PodeAcessar(Funcionalidades.CONTAS_A_PAGAR) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -78,7 +78,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaTitulosAPagarVencidos()
         {
-            if (Login.PodeAcessar(40) == false)
+            if (Login.PodeAcessar(Funcionalidades.CONTAS_A_PAGAR) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -122,7 +122,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaPrevisoesDeContasAReceberVencidas()
         {
-            if (Login.PodeAcessar(42) == false)
+            if (Login.PodeAcessar(Funcionalidades.CONTAS_A_RECEBER) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -163,7 +163,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaTitulosAReceberVencidos()
         {
-            if (Login.PodeAcessar(42) == false)
+            if (Login.PodeAcessar(Funcionalidades.CONTAS_A_RECEBER) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -210,7 +210,7 @@ namespace GRPrincipal.Views
         {
             try
             {
-                if (Login.PodeAcessar(398) == false)
+                if (Login.PodeAcessar(Funcionalidades.MOVIMENTACAO_FINANCEIRA) == false)
                 {
                     MessageBox.Show("Acesso não permitido!");
                     return;
@@ -271,7 +271,7 @@ namespace GRPrincipal.Views
         {
             try
             {
-                if (Login.PodeAcessar(398) == false)
+                if (Login.PodeAcessar(Funcionalidades.MOVIMENTACAO_FINANCEIRA) == false)
                 {
                     MessageBox.Show("Acesso não permitido!");
                     return;
@@ -328,7 +328,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaAdiantamentosAFornecedoresSemContinuidade()
         {
-            if (Login.PodeAcessar(93) == false)
+            if (Login.PodeAcessar(Funcionalidades.ADIANTAMENTOS_A_FORNECEDORES) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -364,7 +364,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaAdiantamentosDeClientesSemContinuidade()
         {
-            if (Login.PodeAcessar(261) == false)
+            if (Login.PodeAcessar(Funcionalidades.ADIANTAMENTOS_A_CLIENTES) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
@@ -398,7 +398,7 @@ namespace GRPrincipal.Views
         /// </summary>
         private void navegaParaBoletimDeVersao(int idBoletim)
         {
-            if (Login.PodeAcessar(504) == false)
+            if (Login.PodeAcessar(Funcionalidades.BOLETINS_DAS_VERSOES) == false)
             {
                 MessageBox.Show("Acesso não permitido!");
                 return;
