@@ -1,7 +1,7 @@
 using DataTransfer.Constants;
 using DataTransfer.DTO;
 using Facilities.classes;
-using GR.Presentation.Infra.Context;
+using Presentation.Infra.Context;
 using GRAdministracao.Views;
 using GRBase.selecao.Views;
 using GRCompras.Scheduled;
