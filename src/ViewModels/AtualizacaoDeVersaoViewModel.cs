@@ -69,8 +69,8 @@ namespace GRPrincipal.ViewModels
             {
                 // The application restarts from its Start Menu shortcut so that the updated
                 // version is the one that runs.
-                string appPortadEndereco = Environment.GetFolderPath(Environment.SpecialFolder.Programs) + @"\\" + @"Fornecedor Exemplo" + @"\\" + Presentation.Infra.Context.Context.NomeDoAplicativo + ".appref-ms";
-                System.Diagnostics.Process.Start(appPortadEndereco);
+                string enderecoDoAtalho = Environment.GetFolderPath(Environment.SpecialFolder.Programs) + @"\\" + @"Fornecedor Exemplo" + @"\\" + Presentation.Infra.Context.Context.NomeDoAplicativo + ".appref-ms";
+                System.Diagnostics.Process.Start(enderecoDoAtalho);
                 System.Windows.Forms.Application.Exit();
             }
         }

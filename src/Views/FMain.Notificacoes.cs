@@ -593,7 +593,7 @@ namespace GRPrincipal.Views
                 var formAberto = MdiChildren.Where(f => f is DespesasPorCentroDeCustosView).FirstOrDefault();
                 // This report is a single instance: an open copy is brought to the front instead
                 // of opening another with a new filter.
-                if ((formAberto != null))
+                if (formAberto != null)
                 {
                     formAberto.Activate();
                     return;
@@ -605,7 +605,7 @@ namespace GRPrincipal.Views
                 // The default end date is the last day of the current month, and all cached
                 // companies are included.
                 filtro.DataFinal = DateTime.Today.Month.UltimoDiaDoMes(DateTime.Today.Year);
-                filtro.IdsEmpresas = Facilities.Caches.Cache.EmpresaCache.Empresas.Select(empresa => empresa.Id).ToList();
+                filtro.IdsEmpresas = EmpresaCache.Empresas.Select(empresa => empresa.Id).ToList();
                 filtro.IdsCentrosDeCustos = new System.Collections.Generic.List<int>();
 
                 var fSelecaoDeCentrosDeCustos = new SelecaoDeCentrosDeCustosView(filtro.IdsCentrosDeCustos);
